@@ -1,0 +1,9 @@
+namespace ScoripWS.BackEndClasses
+{
+    /// <summary>
+    /// Left empty: no operation reads or writes it, so the model does not map it.
+    /// </summary>
+    public class CHART_DATA
+    {
+    }
+}
